@@ -391,6 +391,12 @@ namespace CADTemplateMaker
                     dr3["SumCount"] = dt.Compute("Sum(Count)", "Concat = '" + dr3["Concat"].ToString() + "'");
                 }
 
+                // Count and Concat are dropped only after Compute has used them, and before dt2 is
+                // renamed and shown, so the template names the data columns. SumCount stays as
+                // the visible tally.
+                dt2.Columns.Remove("Count");
+                dt2.Columns.Remove("Concat");
+
                 int f = 0;
 
                 //テンプレートファイルの列数が一致する場合、列名を変更する
@@ -405,7 +411,7 @@ namespace CADTemplateMaker
 
                 dataGridView1.DataSource = dt2;
 
-                //Countの数が1のところは0と表示しているので、個数カウントの列をなくす前に、メニューバー部分を変更して1足すとよい
+                //Countの数が1のところは0と表示しているので、メニューバー部分を変更して1足すとよい
                 var temp = dataGridView1["SumCount", 0].Value;
                 if (temp == DBNull.Value)
                 {
@@ -415,11 +421,6 @@ namespace CADTemplateMaker
                 {
                     dataGridView1["SumCount", 0].Value = int.Parse(temp.ToString()) + 1;
                 }
-
-                // Count and Concat are dropped only after Compute has used them. SumCount stays as
-                // the visible tally.
-                dt2.Columns.Remove("Count");
-                dt2.Columns.Remove("Concat");
             }
             catch
             {

@@ -15,7 +15,7 @@ namespace CADTemplateMaker
             // SetCompatibleTextRenderingDefault throws.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new TopForm());
+            Application.Run(new Development());
         }
     }
 }
