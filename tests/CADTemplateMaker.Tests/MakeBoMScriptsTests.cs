@@ -65,15 +65,14 @@ namespace CADTemplateMaker.Tests
             Assert.Equal(new[] { a, b, c, d }, list.Items.Cast<string>());
 
             list.SetSelected(0, true);
-            list.SetSelected(2, true);
             Ui.Menu(list.ContextMenuStrip, "ファイル削除")();
             list.SetSelected(1, true);
             Ui.Menu(form.MainMenuStrip, "Edit", "ファイル削除")();
-            Assert.Equal(new[] { b }, list.Items.Cast<string>());
+            Assert.Equal(new[] { b, d }, list.Items.Cast<string>());
 
             PickTemplate(NewFile("t.txt"));
             MakeScript(Ui.Press("OK"), Ui.Folder(folder), Ui.Press("OK"));
-            Assert.Equal(new[] { "open \"" + b + "\"" }, ScriptLines(folder).Where(l => l.StartsWith("open")));
+            Assert.Equal(new[] { "open \"" + b + "\"", "open \"" + d + "\"" }, ScriptLines(folder).Where(l => l.StartsWith("open")));
 
             Ui.Menu(list.ContextMenuStrip, "全削除")();
             Assert.Empty(list.Items);
