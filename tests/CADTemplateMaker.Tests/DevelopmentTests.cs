@@ -13,30 +13,12 @@ namespace CADTemplateMaker.Tests
     /// context menus and dialogs, in a working folder that holds "E:" (the tests run with
     /// MONO_IOMAP=all, as the README's commands do).
     /// </summary>
-    public class DevelopmentTests : IDisposable
+    public class DevelopmentTests : ShownFormTests<Development>
     {
-        private readonly Development form = new Development();
-        private readonly string folder = Ui.NewFolder("作業 フォルダ");
-        private readonly Encoding shiftJis = Encoding.GetEncoding("Shift_JIS");
-
-        public DevelopmentTests()
+        public DevelopmentTests() : base("作業 フォルダ")
         {
             Directory.CreateDirectory(Path.Combine(folder, "E:"));
             Environment.CurrentDirectory = folder;
-            form.Show();
-            Application.DoEvents();
-        }
-
-        public void Dispose()
-        {
-            form.Dispose();
-        }
-
-        private string NewFile(string name, string text = "")
-        {
-            string path = Path.Combine(folder, name);
-            File.WriteAllText(path, text, shiftJis);
-            return path;
         }
 
         private List<string> Press(string button, params Action<Form>[] answers)

@@ -12,27 +12,10 @@ namespace CADTemplateMaker.Tests
     /// The main window, as src/Program.cs creates it, shown and used through its buttons, menus
     /// and dialogs.
     /// </summary>
-    public class MakeBoMScriptsTests : IDisposable
+    public class MakeBoMScriptsTests : ShownFormTests<MakeBoMScripts>
     {
-        private readonly MakeBoMScripts form = new MakeBoMScripts();
-        private readonly string folder = Ui.NewFolder("図面 フォルダ");
-
-        public MakeBoMScriptsTests()
+        public MakeBoMScriptsTests() : base("図面 フォルダ")
         {
-            form.Show();
-            Application.DoEvents();
-        }
-
-        public void Dispose()
-        {
-            form.Dispose();
-        }
-
-        private string NewFile(string name, string text = "")
-        {
-            string path = Path.Combine(folder, name);
-            File.WriteAllText(path, text);
-            return path;
         }
 
         private void AddDwgFiles(params string[] paths)
@@ -52,7 +35,7 @@ namespace CADTemplateMaker.Tests
 
         private string[] ScriptLines(string scriptFolder)
         {
-            return File.ReadAllText(Path.Combine(scriptFolder, "CAD_Script.scr"), Encoding.GetEncoding("Shift_JIS")).Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+            return File.ReadAllText(Path.Combine(scriptFolder, "CAD_Script.scr"), shiftJis).Split(new[] { Environment.NewLine }, StringSplitOptions.None);
         }
 
         [Fact]

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
+using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -160,6 +161,36 @@ namespace CADTemplateMaker.Tests
         public static T Find<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
+        }
+    }
+
+    /// <summary>
+    /// A test of one form, created as its program creates it and shown, with its own folder for
+    /// the files that the test makes.
+    /// </summary>
+    public abstract class ShownFormTests<TForm> : IDisposable where TForm : Form, new()
+    {
+        protected readonly TForm form = new TForm();
+        protected readonly string folder;
+        protected readonly Encoding shiftJis = Encoding.GetEncoding("Shift_JIS");
+
+        protected ShownFormTests(string folderName)
+        {
+            folder = Ui.NewFolder(folderName);
+            form.Show();
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            form.Dispose();
+        }
+
+        protected string NewFile(string name, string text = "")
+        {
+            string path = Path.Combine(folder, name);
+            File.WriteAllText(path, text, shiftJis);
+            return path;
         }
     }
 }
