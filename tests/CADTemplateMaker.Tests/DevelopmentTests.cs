@@ -21,11 +21,6 @@ namespace CADTemplateMaker.Tests
             Environment.CurrentDirectory = folder;
         }
 
-        private List<string> Press(string button, params Action<Form>[] answers)
-        {
-            return Ui.Click(Ui.Find<Button>(form, button).PerformClick, answers);
-        }
-
         private IEnumerable<string> Grid()
         {
             DataGridView grid = Ui.Find<DataGridView>(form, "dataGridView1");
@@ -80,28 +75,26 @@ namespace CADTemplateMaker.Tests
         public void MakeScriptNamesEveryMissingInput()
         {
             string dwg = NewFile("a.dwg"), template = NewFile("t.txt");
-            ToolStripMenuItem deleteAll = Ui.Find<ListBox>(form, "dwgFilesListBox").ContextMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "Delete All");
-            Func<string> message = () => Press("MakeScriptButton", Ui.Press("OK")).Single();
+            Func<Form, string> message = target => Press(target, "MakeScriptButton", Ui.Press("OK")).Single();
 
-            Assert.Equal("・フォルダー未選択\n・dwgファイル未選択\n・テンプレートファイル未選択", message());
+            Assert.Equal("・フォルダー未選択\n・dwgファイル未選択\n・テンプレートファイル未選択", message(form));
             Press("dwgFilesSelectButton", Ui.Files(dwg));
-            Assert.Equal("・フォルダー未選択\n・テンプレートファイル未選択", message());
+            Assert.Equal("・フォルダー未選択\n・テンプレートファイル未選択", message(form));
             Press("scrFileButton", Ui.Files(template));
-            Assert.Equal("フォルダーを選択してください！", message());
-            deleteAll.PerformClick();
-            Assert.Equal("・フォルダー未選択\n・dwgファイル未選択", message());
+            Assert.Equal("フォルダーを選択してください！", message(form));
+            Ui.Menu(Ui.Find<ListBox>(form, "dwgFilesListBox").ContextMenuStrip, "Delete All")();
+            Assert.Equal("・フォルダー未選択\n・dwgファイル未選択", message(form));
 
             using (Development other = new Development())
             {
                 other.Show();
-                Func<string, Action<Form>[], List<string>> press = (button, answers) => Ui.Click(Ui.Find<Button>(other, button).PerformClick, answers);
-                press("FolderSelectButton", new[] { Ui.Folder(folder) });
-                Assert.Equal("・dwgファイル未選択\n・テンプレートファイル未選択", press("MakeScriptButton", new[] { Ui.Press("OK") }).Single());
-                press("dwgFilesSelectButton", new[] { Ui.Files(dwg) });
-                Assert.Equal("テンプレートファイルを選択してください！", press("MakeScriptButton", new[] { Ui.Press("OK") }).Single());
-                Ui.Find<ListBox>(other, "dwgFilesListBox").ContextMenuStrip.Items[1].PerformClick();
-                press("scrFileButton", new[] { Ui.Files(template) });
-                Assert.Equal("dwgファイルを選択してください！", press("MakeScriptButton", new[] { Ui.Press("OK") }).Single());
+                Press(other, "FolderSelectButton", Ui.Folder(folder));
+                Assert.Equal("・dwgファイル未選択\n・テンプレートファイル未選択", message(other));
+                Press(other, "dwgFilesSelectButton", Ui.Files(dwg));
+                Assert.Equal("テンプレートファイルを選択してください！", message(other));
+                Ui.Menu(Ui.Find<ListBox>(other, "dwgFilesListBox").ContextMenuStrip, "Delete All")();
+                Press(other, "scrFileButton", Ui.Files(template));
+                Assert.Equal("dwgファイルを選択してください！", message(other));
             }
             Assert.False(File.Exists(Path.Combine(folder, "CAD_Script.scr")));
         }

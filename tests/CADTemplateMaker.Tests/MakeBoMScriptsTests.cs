@@ -20,17 +20,17 @@ namespace CADTemplateMaker.Tests
 
         private void AddDwgFiles(params string[] paths)
         {
-            Ui.Click(Ui.Find<Button>(form, "dwgFilesSelectButton").PerformClick, Ui.Files(paths));
+            Press("dwgFilesSelectButton", Ui.Files(paths));
         }
 
         private void PickTemplate(string path)
         {
-            Ui.Click(Ui.Find<Button>(form, "scrFileButton").PerformClick, Ui.Files(path));
+            Press("scrFileButton", Ui.Files(path));
         }
 
         private System.Collections.Generic.List<string> MakeScript(params Action<Form>[] answers)
         {
-            return Ui.Click(Ui.Find<Button>(form, "MakeScriptButton").PerformClick, answers);
+            return Press("MakeScriptButton", answers);
         }
 
         private string[] ScriptLines(string scriptFolder)

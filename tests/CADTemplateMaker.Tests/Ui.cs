@@ -186,6 +186,17 @@ namespace CADTemplateMaker.Tests
             form.Dispose();
         }
 
+        /// <summary>Presses the button of the form under test, or of target, answering its dialogs.</summary>
+        protected List<string> Press(string button, params Action<Form>[] answers)
+        {
+            return Press(form, button, answers);
+        }
+
+        protected static List<string> Press(Form target, string button, params Action<Form>[] answers)
+        {
+            return Ui.Click(Ui.Find<Button>(target, button).PerformClick, answers);
+        }
+
         protected string NewFile(string name, string text = "")
         {
             string path = Path.Combine(folder, name);
