@@ -513,11 +513,11 @@ namespace CADTemplateMaker
         private void deleteToolStripMenuItem_Click(object sender, EventArgs e)
         {
             //リストボックスのうち選択したファイルのみを削除する
-            while (txtFilesListBox.SelectedIndex > -1)
+            while (txtFilesListBox.SelectedIndices.Count > 0)
             {
-                // Removing the current selected index moves the selection to the next selected
-                // item. The loop ends when none remain.
-                txtFilesListBox.Items.RemoveAt(txtFilesListBox.SelectedIndex);
+                // Removing the highest selected index first leaves the indices of the other
+                // selected items as they are. The loop ends when none remain.
+                txtFilesListBox.Items.RemoveAt(txtFilesListBox.SelectedIndices[txtFilesListBox.SelectedIndices.Count - 1]);
             }
 
             //リストを初期化する
@@ -540,9 +540,9 @@ namespace CADTemplateMaker
         private void deleteToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             //リストボックスのうち選択したファイルのみを削除する
-            while (dwgFilesListBox.SelectedIndex > -1)
+            while (dwgFilesListBox.SelectedIndices.Count > 0)
             {
-                dwgFilesListBox.Items.RemoveAt(dwgFilesListBox.SelectedIndex);
+                dwgFilesListBox.Items.RemoveAt(dwgFilesListBox.SelectedIndices[dwgFilesListBox.SelectedIndices.Count - 1]);
             }
 
             //リストを初期化する

@@ -273,11 +273,11 @@ private List<string> TempColName_Rev = new List<string>();
         #region dwgFilesListBoxコントロールメソッド
         private void deleteToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Each RemoveAt takes the lowest selected item and the next one becomes SelectedIndex,
-            // until none is left and it returns -1.
-            while (dwgFilesListBox.SelectedIndex > -1)
+            // Each RemoveAt takes the highest selected item, so the indices of the others stay
+            // as they are, until none is left.
+            while (dwgFilesListBox.SelectedIndices.Count > 0)
             {
-                dwgFilesListBox.Items.RemoveAt(dwgFilesListBox.SelectedIndex);
+                dwgFilesListBox.Items.RemoveAt(dwgFilesListBox.SelectedIndices[dwgFilesListBox.SelectedIndices.Count - 1]);
             }
 
             // dwgLists is rebuilt from the list box so both hold the same paths in the same order

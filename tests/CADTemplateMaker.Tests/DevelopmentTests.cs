@@ -56,15 +56,16 @@ namespace CADTemplateMaker.Tests
         public void DeletingDwgFilesKeepsTheListAndTheScriptEqual()
         {
             ListBox list = Ui.Find<ListBox>(form, "dwgFilesListBox");
-            string a = NewFile("a.dwg"), b = NewFile("b.dwg"), c = NewFile("c.dwg");
+            string a = NewFile("a.dwg"), b = NewFile("b.dwg"), c = NewFile("c.dwg"), d = NewFile("d.dwg");
             Press("FolderSelectButton", Ui.Folder(folder));
             Press("scrFileButton", Ui.Files(NewFile("t.txt")));
-            Press("dwgFilesSelectButton", Ui.Files(a, b, c));
-            list.SetSelected(1, true);
+            Press("dwgFilesSelectButton", Ui.Files(a, b, c, d));
+            list.SetSelected(0, true);
+            list.SetSelected(2, true);
             Ui.Menu(list.ContextMenuStrip, "Delete")();
-            Assert.Equal(new[] { a, c }, list.Items.Cast<string>());
+            Assert.Equal(new[] { b, d }, list.Items.Cast<string>());
             Press("MakeScriptButton", Ui.Press("OK"));
-            Assert.Equal(new[] { "open \"" + a + "\"", "open \"" + c + "\"" }, File.ReadAllLines(Path.Combine(folder, "CAD_Script.scr"), shiftJis).Where(l => l.StartsWith("open")));
+            Assert.Equal(new[] { "open \"" + b + "\"", "open \"" + d + "\"" }, File.ReadAllLines(Path.Combine(folder, "CAD_Script.scr"), shiftJis).Where(l => l.StartsWith("open")));
 
             Ui.Menu(list.ContextMenuStrip, "Delete All")();
             Assert.Empty(list.Items);
@@ -114,9 +115,10 @@ namespace CADTemplateMaker.Tests
         public void DeletingTxtFilesLeavesOnlyTheListedFilesInTheTable()
         {
             ListBox list = Ui.Find<ListBox>(form, "txtFilesListBox");
-            string a = NewFile("a.txt", "'BOLT','M10',2\r\n"), b = NewFile("b.txt", "'NUT','M8',1\r\n");
-            Press("txtFilesSelectButton", Ui.Files(a, b));
+            string a = NewFile("a.txt", "'BOLT','M10',2\r\n"), b = NewFile("b.txt", "'NUT','M8',1\r\n"), c = NewFile("c.txt", "'PIN','M4',3\r\n");
+            Press("txtFilesSelectButton", Ui.Files(a, b, c));
             list.SetSelected(0, true);
+            list.SetSelected(2, true);
             Ui.Menu(list.ContextMenuStrip, "Delete")();
             Assert.Equal(new[] { b }, list.Items.Cast<string>());
             Press("txt2csv");

@@ -42,14 +42,16 @@ namespace CADTemplateMaker.Tests
         public void AddingAndRemovingDwgFilesKeepsTheListAndTheScriptEqual()
         {
             ListBox list = Ui.Find<ListBox>(form, "dwgFilesListBox");
-            string a = NewFile("a.dwg"), b = NewFile("b.dwg"), c = NewFile("c.dwg"), d = NewFile("d.dwg");
+            string a = NewFile("a.dwg"), b = NewFile("b.dwg"), c = NewFile("c.dwg"), d = NewFile("d.dwg"), e = NewFile("e.dwg");
             AddDwgFiles(a, b);
-            Ui.Click(Ui.Menu(form.MainMenuStrip, "Menu", "ファイル選択", "dwgファイル選択"), Ui.Files(c, d));
-            Assert.Equal(new[] { a, b, c, d }, list.Items.Cast<string>());
+            Ui.Click(Ui.Menu(form.MainMenuStrip, "Menu", "ファイル選択", "dwgファイル選択"), Ui.Files(c, d, e));
+            Assert.Equal(new[] { a, b, c, d, e }, list.Items.Cast<string>());
 
             list.SetSelected(0, true);
+            list.SetSelected(2, true);
             Ui.Menu(list.ContextMenuStrip, "ファイル削除")();
-            list.SetSelected(1, true);
+            Assert.Equal(new[] { b, d, e }, list.Items.Cast<string>());
+            list.SetSelected(2, true);
             Ui.Menu(form.MainMenuStrip, "Edit", "ファイル削除")();
             Assert.Equal(new[] { b, d }, list.Items.Cast<string>());
 
