@@ -49,7 +49,7 @@ namespace CADTemplateMaker.Tests
                 "open \"" + first + "\"", "-ATTEXT", "O", "ALL", "", "C", template, output + @"\first.txt",
                 "open \"" + second + "\"", "-ATTEXT", "O", "ALL", "", "C", template, output + @"\二番目.txt",
                 "",
-            }, File.ReadAllText(Path.Combine(output, "CAD_Script.scr"), shiftJis).Split(new[] { Environment.NewLine }, StringSplitOptions.None));
+            }, ScriptLines(output));
         }
 
         [Fact]
@@ -65,7 +65,7 @@ namespace CADTemplateMaker.Tests
             Ui.Menu(list.ContextMenuStrip, "Delete")();
             Assert.Equal(new[] { b, d }, list.Items.Cast<string>());
             Press("MakeScriptButton", Ui.Press("OK"));
-            Assert.Equal(new[] { "open \"" + b + "\"", "open \"" + d + "\"" }, File.ReadAllLines(Path.Combine(folder, "CAD_Script.scr"), shiftJis).Where(l => l.StartsWith("open")));
+            Assert.Equal(new[] { "open \"" + b + "\"", "open \"" + d + "\"" }, ScriptLines(folder).Where(l => l.StartsWith("open")));
 
             Ui.Menu(list.ContextMenuStrip, "Delete All")();
             Assert.Empty(list.Items);

@@ -33,11 +33,6 @@ namespace CADTemplateMaker.Tests
             return Press("MakeScriptButton", answers);
         }
 
-        private string[] ScriptLines(string scriptFolder)
-        {
-            return File.ReadAllText(Path.Combine(scriptFolder, "CAD_Script.scr"), shiftJis).Split(new[] { Environment.NewLine }, StringSplitOptions.None);
-        }
-
         [Fact]
         public void AddingAndRemovingDwgFilesKeepsTheListAndTheScriptEqual()
         {

@@ -203,5 +203,11 @@ namespace CADTemplateMaker.Tests
             File.WriteAllText(path, text, shiftJis);
             return path;
         }
+
+        /// <summary>The lines of the CAD_Script.scr written into scriptFolder.</summary>
+        protected string[] ScriptLines(string scriptFolder)
+        {
+            return File.ReadAllText(Path.Combine(scriptFolder, "CAD_Script.scr"), shiftJis).Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+        }
     }
 }
