@@ -160,10 +160,12 @@ namespace CADTemplateMaker
                         sw.WriteLine("ALL");
                         sw.WriteLine("");
                         sw.WriteLine("C");
-                        sw.WriteLine(tempFileName);
+                        // Paths are quoted so that folders with spaces reach the CAD prompt as one
+                        // answer.
+                        sw.WriteLine("\"" + tempFileName + "\"");
 
                         //書き出しパス指定
-                        sw.WriteLine(FolderPath + @"\" + TxtPath);
+                        sw.WriteLine("\"" + FolderPath + @"\" + TxtPath + "\"");
 
                     }
                 }

@@ -46,8 +46,8 @@ namespace CADTemplateMaker.Tests
             Assert.Equal(new[] { "スクリプトファイルが作成されました。\nパス：" + output + @"\CAD_Script.scr" }, Press("MakeScriptButton", Ui.Press("OK")));
             Assert.Equal(new[]
             {
-                "open \"" + first + "\"", "-ATTEXT", "O", "ALL", "", "C", template, output + @"\first.txt",
-                "open \"" + second + "\"", "-ATTEXT", "O", "ALL", "", "C", template, output + @"\二番目.txt",
+                "open \"" + first + "\"", "-ATTEXT", "O", "ALL", "", "C", "\"" + template + "\"", "\"" + output + @"\first.txt""",
+                "open \"" + second + "\"", "-ATTEXT", "O", "ALL", "", "C", "\"" + template + "\"", "\"" + output + @"\二番目.txt""",
                 "",
             }, ScriptLines(output));
         }
