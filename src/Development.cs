@@ -279,47 +279,57 @@ namespace CADTemplateMaker
 
             //結合先ファイル名
             string filename2 = @"dst.txt";
-            // Inputs are appended byte for byte with no separator. A file that doesn't end in a
-            // newline runs into the first line of the next file.
-            using (FileStream outputStream = new FileStream(Path.Combine(outputPath, filename2), FileMode.Create, FileAccess.Write))
+            // Without a writable E: the work files can't be made: the message names the cause
+            // and the merge stops.
+            try
             {
-                // One buffer is reused for every input file.
-                byte[] dataBuffer = new byte[1024 * 1024];
-                foreach (var inputPath in inputPaths)
+                // Inputs are appended byte for byte with no separator. A file that doesn't end in a
+                // newline runs into the first line of the next file.
+                using (FileStream outputStream = new FileStream(Path.Combine(outputPath, filename2), FileMode.Create, FileAccess.Write))
                 {
-                    using (FileStream inputStream = new FileStream(inputPath, FileMode.Open, FileAccess.Read))
+                    // One buffer is reused for every input file.
+                    byte[] dataBuffer = new byte[1024 * 1024];
+                    foreach (var inputPath in inputPaths)
                     {
-                        int size = 0;
-                        long length = inputStream.Length;
-                        while (length > 0)
+                        using (FileStream inputStream = new FileStream(inputPath, FileMode.Open, FileAccess.Read))
                         {
-                            // Read may return fewer bytes than asked, so the remaining length is
-                            // reduced by the actual count. The cast is within range because the
-                            // value never exceeds the 1 MiB buffer.
-                            size = inputStream.Read(dataBuffer, 0, (int)Math.Min(dataBuffer.Length, length));
-                            outputStream.Write(dataBuffer, 0, size);
-                            length -= size;
+                            int size = 0;
+                            long length = inputStream.Length;
+                            while (length > 0)
+                            {
+                                // Read may return fewer bytes than asked, so the remaining length is
+                                // reduced by the actual count. The cast is within range because the
+                                // value never exceeds the 1 MiB buffer.
+                                size = inputStream.Read(dataBuffer, 0, (int)Math.Min(dataBuffer.Length, length));
+                                outputStream.Write(dataBuffer, 0, size);
+                                length -= size;
+                            }
                         }
                     }
                 }
+
+                //結合したファイルを読み込み
+                StreamReader check = new StreamReader(@"E:\dst.txt", System.Text.Encoding.GetEncoding("shift_jis"));
+
+                string text = check.ReadToEnd();
+                // Single quotes become double quotes so that the text driver, whose default text
+                // qualifier is the double quote, treats them as field delimiters.
+                text = text.Replace("\'", "\"");
+                check.Close();
+
+                //一時ファイルの生成
+                using (StreamWriter sw = new StreamWriter(@"E:\dst_rev.txt", false, System.Text.Encoding.GetEncoding("shift_jis")))
+                {
+                    //テキストファイルに出力
+                    sw.Write(text);
+                }
+                Console.WriteLine(text);
             }
-
-            //結合したファイルを読み込み
-            StreamReader check = new StreamReader(@"E:\dst.txt", System.Text.Encoding.GetEncoding("shift_jis"));
-
-            string text = check.ReadToEnd();
-            // Single quotes become double quotes so that the text driver, whose default text
-            // qualifier is the double quote, treats them as field delimiters.
-            text = text.Replace("\'", "\"");
-            check.Close();
-
-            //一時ファイルの生成
-            using (StreamWriter sw = new StreamWriter(@"E:\dst_rev.txt", false, System.Text.Encoding.GetEncoding("shift_jis")))
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
             {
-                //テキストファイルに出力
-                sw.Write(text);
+                MessageBox.Show(ex.Message, "Error");
+                return;
             }
-            Console.WriteLine(text);
 
 
             //テキストファイルを表として表示する処理

@@ -107,6 +107,9 @@ namespace CADTemplateMaker.Tests
             string b = NewFile("b.txt", "'座金','M8',1\r\n'BOLT','M10',2\r\n'NUT','M12',4\r\n");
             Press("scrFileButton", Ui.Files(NewFile("template.txt", "NAME C008000\nSIZE C008000\nQTY N006000\n")));
             Press("txtFilesSelectButton", Ui.Files(a, b));
+            Directory.Delete("E:");
+            Assert.Contains("dst.txt", Press("txt2csv", Ui.Press("OK")).Single());
+            Directory.CreateDirectory("E:");
             Press("txt2csv");
             Assert.Equal(new[] { "NAME,SIZE,QTY,SumCount", "BOLT,M10,2,3", "NUT,M10,4,1", "座金,M8,1,1", "NUT,M12,4,1" }, Grid());
         }
