@@ -434,11 +434,13 @@ namespace CADTemplateMaker
                     dataGridView1["SumCount", 0].Value = int.Parse(temp.ToString()) + 1;
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 //空データテーブルでGridを上書きすると初期化する（価値がない行が残ってしまうため）
                 dt.Clear();
                 dataGridView1.DataSource = dt;
+                // The cause is shown, so a driver error or a malformed file doesn't pass silently.
+                MessageBox.Show(ex.Message, "Error");
             }
         }
 

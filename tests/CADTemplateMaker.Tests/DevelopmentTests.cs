@@ -129,7 +129,7 @@ namespace CADTemplateMaker.Tests
 
             Ui.Menu(list.ContextMenuStrip, "Delete All")();
             Assert.Empty(list.Items);
-            Press("txt2csv");
+            Assert.Single(Press("txt2csv", Ui.Press("OK")));
             Assert.Single(Grid());
         }
 
