@@ -457,52 +457,61 @@ namespace CADTemplateMaker
                 if (MessageBox.Show("CSVファイルを出力します。\n宜しいですか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
 
-                    //E:\dst.csvのファイルが出力される。
-                    using (StreamWriter sw = new StreamWriter(@"E:\dst.csv", false, System.Text.Encoding.Default))
+                    // A dst.csv held open by another program, or an E: that is gone, stops the output
+                    // with the cause, and no completion is reported.
+                    try
                     {
-                        //ヘッダー部分　エスケープ処理
-                        string titlestr = "";
-                        // The header uses the grid's column headers, which are the template names
-                        // when the rename took place.
-                        for (int j = 0; j < dataGridView1.Columns.Count; j++)
+                        //E:\dst.csvのファイルが出力される。
+                        using (StreamWriter sw = new StreamWriter(@"E:\dst.csv", false, System.Text.Encoding.Default))
                         {
-                            //ヘッダー文字取得
-                            string sCell = dataGridView1.Columns[j].HeaderCell.Value.ToString();
-                            if (j > 0)
-                            {
-                                titlestr += ",";
-                            }
-                            titlestr += quoteCommaCheck(sCell);
-                        }
-                        sw.WriteLine(titlestr);
-
-                        //明細部分　エスケープ処理
-                        int rowCount = dataGridView1.Rows.Count;
-                        // The new-row placeholder, when enabled, has no data and is not written.
-                        if (dataGridView1.AllowUserToAddRows)
-                        {
-                            rowCount -= 1;
-                        }
-
-                        for (int i = 0; i < rowCount; i++)
-                        {
-                            string outstr = "";
+                            //ヘッダー部分　エスケープ処理
+                            string titlestr = "";
+                            // The header uses the grid's column headers, which are the template names
+                            // when the rename took place.
                             for (int j = 0; j < dataGridView1.Columns.Count; j++)
                             {
-                                //データ取得
-                                string sCell = dataGridView1[j, i].Value.ToString();
+                                //ヘッダー文字取得
+                                string sCell = dataGridView1.Columns[j].HeaderCell.Value.ToString();
                                 if (j > 0)
                                 {
-                                    outstr += ",";
+                                    titlestr += ",";
                                 }
-                                outstr += quoteCommaCheck(sCell);
-
+                                titlestr += quoteCommaCheck(sCell);
                             }
-                            sw.WriteLine(outstr);
-                        }
-                    }
+                            sw.WriteLine(titlestr);
 
-                    MessageBox.Show("CSV出力が完了しました。", "情報", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            //明細部分　エスケープ処理
+                            int rowCount = dataGridView1.Rows.Count;
+                            // The new-row placeholder, when enabled, has no data and is not written.
+                            if (dataGridView1.AllowUserToAddRows)
+                            {
+                                rowCount -= 1;
+                            }
+
+                            for (int i = 0; i < rowCount; i++)
+                            {
+                                string outstr = "";
+                                for (int j = 0; j < dataGridView1.Columns.Count; j++)
+                                {
+                                    //データ取得
+                                    string sCell = dataGridView1[j, i].Value.ToString();
+                                    if (j > 0)
+                                    {
+                                        outstr += ",";
+                                    }
+                                    outstr += quoteCommaCheck(sCell);
+
+                                }
+                                sw.WriteLine(outstr);
+                            }
+                        }
+
+                        MessageBox.Show("CSV出力が完了しました。", "情報", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    }
+                    catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+                    {
+                        MessageBox.Show(ex.Message, "Error");
+                    }
 
                 }
             }

@@ -146,6 +146,13 @@ namespace CADTemplateMaker.Tests
 
             Assert.Equal(new[] { "CSVファイルを出力します。\n宜しいですか？", "CSV出力が完了しました。" }, Press("txtTOcsv", Ui.Press("Yes"), Ui.Press("OK")));
             Assert.Equal(new[] { "F1,F2,F3,SumCount", "BOLT,\"M10,P1.5\",2,1", "NUT,M8,1,1" }, File.ReadAllLines(csv));
+
+            using (new FileStream(csv, FileMode.Open, FileAccess.Read, FileShare.None))
+            {
+                List<string> messages = Press("txtTOcsv", Ui.Press("Yes"), Ui.Press("OK"));
+                Assert.Equal(2, messages.Count);
+                Assert.Contains("dst.csv", messages[1]);
+            }
         }
     }
 }
