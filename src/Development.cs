@@ -258,34 +258,22 @@ namespace CADTemplateMaker
 
         private void button1_Click(object sender, EventArgs e)
         {
-            //txtファイルのリストに格納されているファイルパスを取り出す
-            string strFileTest2 = "E:\\";
-
-            string[] array = txtLists.ToArray();
-            List<string> TxtList = new List<string> { };
-
-            // Copying to a separate list means the merge works on a snapshot of txtLists.
-            foreach (string item in array)
-            {
-                TxtList.Add(item);
-            }
-
             //txtファイルをひとつのファイルへ結合
             //作業ファイル保存場所
-            string outputPath = @strFileTest2;
+            string outputPath = @"E:\";
 
-            //結合するファイルパスをここに格納
-            string[] inputPaths = TxtList.ToArray();
+            //txtファイルのリストに格納されているファイルパスを取り出す
+            string[] inputPaths = txtLists.ToArray();
 
             //結合先ファイル名
-            string filename2 = @"dst.txt";
+            string mergedFileName = @"dst.txt";
             // Without a writable E: the work files can't be made: the message names the cause
             // and the merge stops.
             try
             {
                 // Inputs are appended byte for byte with no separator. A file that doesn't end in a
                 // newline runs into the first line of the next file.
-                using (FileStream outputStream = new FileStream(Path.Combine(outputPath, filename2), FileMode.Create, FileAccess.Write))
+                using (FileStream outputStream = new FileStream(Path.Combine(outputPath, mergedFileName), FileMode.Create, FileAccess.Write))
                 {
                     // One buffer is reused for every input file.
                     byte[] dataBuffer = new byte[1024 * 1024];
@@ -309,13 +297,13 @@ namespace CADTemplateMaker
                 }
 
                 //結合したファイルを読み込み
-                StreamReader check = new StreamReader(@"E:\dst.txt", System.Text.Encoding.GetEncoding("shift_jis"));
+                StreamReader reader = new StreamReader(@"E:\dst.txt", System.Text.Encoding.GetEncoding("shift_jis"));
 
-                string text = check.ReadToEnd();
+                string text = reader.ReadToEnd();
                 // Single quotes become double quotes so that the text driver, whose default text
                 // qualifier is the double quote, treats them as field delimiters.
                 text = text.Replace("\'", "\"");
-                check.Close();
+                reader.Close();
 
                 //一時ファイルの生成
                 using (StreamWriter sw = new StreamWriter(@"E:\dst_rev.txt", false, System.Text.Encoding.GetEncoding("shift_jis")))
