@@ -339,11 +339,11 @@ namespace CADTemplateMaker
                 dt.Columns.Add("Count", Type.GetType("System.Int32"));
                 dt.Columns.Add("SumCount", Type.GetType("System.Int32"));
 
-                List<string> kensu = new List<string> { };
+                List<string> columnNames = new List<string> { };
 
                 foreach (DataColumn dc in dt.Columns)
                 {
-                    kensu.Add(dc.ColumnName);
+                    columnNames.Add(dc.ColumnName);
                 }
 
                 //表示
@@ -352,23 +352,23 @@ namespace CADTemplateMaker
                 dataGridView1.DataSource = dt;
 
                 //行数、列数を指定して、結合した値、カウントを格納
-                int tes3 = dataGridView1.ColumnCount - 1;
-                int tes4 = dataGridView1.RowCount;
-                int tes5 = 1;
+                int keyColumnCount = dataGridView1.ColumnCount - 1;
+                int rowCount = dataGridView1.RowCount;
+                int count = 1;
 
-                for (int row = 0; row < tes4; row++)
+                for (int row = 0; row < rowCount; row++)
                 {
                     string TempConcat = "";
 
-                    for (int col = 0; col < tes3; col++)
+                    for (int col = 0; col < keyColumnCount; col++)
                     {
                         TempConcat = TempConcat + dataGridView1[col, row].Value.ToString() + "-";
                     }
 
                     //個数カウント格納列に記入
                     dataGridView1["Concat", row].Value = TempConcat.Replace("\'", "");
-                    dataGridView1["Count", row].Value = tes5;
-                    dataGridView1["SumCount", row].Value = tes5;
+                    dataGridView1["Count", row].Value = count;
+                    dataGridView1["SumCount", row].Value = count;
                 }
                 dataGridView1.DataSource = dt;
 
@@ -376,19 +376,18 @@ namespace CADTemplateMaker
                 //同列を除外し、同列の値のCount数を合算
                 //これは元の配列順序を保持し取り除く
                 DataView dtview = new DataView(dt);
-                String[] tempkensu = kensu.ToArray();
                 // Distinct is taken over all columns, including the added ones. Count and SumCount
                 // are both 1 on every row here, so the data columns alone decide which rows are
                 // merged. The first occurrence order is kept.
-                DataTable dt2 = dtview.ToTable("DistinctTable", true, tempkensu);
+                DataTable dt2 = dtview.ToTable("DistinctTable", true, columnNames.ToArray());
 
-                foreach (DataRow dr3 in dt2.Rows)
+                foreach (DataRow distinctRow in dt2.Rows)
                 {
                     // Each row's Count is 1, so summing Count over rows with the same Concat key
                     // gives how many identical rows there were. For example, three rows whose keys
                     // are all "A-B-" give SumCount 3. The filter wraps the key in single quotes,
                     // so the key must not contain any.
-                    dr3["SumCount"] = dt.Compute("Sum(Count)", "Concat = '" + dr3["Concat"].ToString() + "'");
+                    distinctRow["SumCount"] = dt.Compute("Sum(Count)", "Concat = '" + distinctRow["Concat"].ToString() + "'");
                 }
 
                 // Count and Concat are dropped only after Compute has used them, and before dt2 is
@@ -397,15 +396,15 @@ namespace CADTemplateMaker
                 dt2.Columns.Remove("Count");
                 dt2.Columns.Remove("Concat");
 
-                int f = 0;
+                int columnIndex = 0;
 
                 //テンプレートファイルの列数が一致する場合、列名を変更する
                 if (TempColName_Rev.Count == dt2.Columns.Count - 1)
                 {
-                    foreach (String tempstring in TempColName_Rev)
+                    foreach (String columnName in TempColName_Rev)
                     {
-                        dt2.Columns[f].ColumnName = tempstring;
-                        f++;
+                        dt2.Columns[columnIndex].ColumnName = columnName;
+                        columnIndex++;
                     }
                 }
 
