@@ -105,9 +105,6 @@ namespace CADTemplateMaker
 
         private void MakeScriptButton_Click(object sender, EventArgs e)
         {
-            // Shift_JIS is used so that paths with Japanese characters survive in the script.
-            string encode1 = "Shift_JIS"; // change this to what YOU are parsing with
-
             // The combined checks come before the single ones, so that a message lists every
             // missing input at once.
             if (FolderPath == "" && dwgLists.Count ==0 && tempFileName == "")
@@ -140,18 +137,19 @@ namespace CADTemplateMaker
             }
             else
             {
-                Encoding enc = Encoding.GetEncoding(encode1);
+                // Shift_JIS is used so that paths with Japanese characters survive in the script.
+                Encoding enc = Encoding.GetEncoding("Shift_JIS");
                 //選択フォルダ内にスクリプトファイルを作成する
                 using (StreamWriter sw = new StreamWriter(FolderPath + "/CAD_Script.scr", false, enc))
                 {
                     //1行1項目の順に出力する
-                    foreach (var line in dwgLists)
+                    foreach (var dwgPath in dwgLists)
                     {
                         //拡張子を.txtに変換
-                        string TxtPath = Path.ChangeExtension(Path.GetFileName(line), ".txt");
+                        string txtName = Path.ChangeExtension(Path.GetFileName(dwgPath), ".txt");
 
                         //コマンドを記述
-                        sw.WriteLine("open \"" + line + "\"");
+                        sw.WriteLine("open \"" + dwgPath + "\"");
                         // These lines answer the export command's prompts in sequence, including
                         // the empty line. Changing their order or dropping one shifts every later
                         // answer.
@@ -165,7 +163,7 @@ namespace CADTemplateMaker
                         sw.WriteLine("\"" + tempFileName + "\"");
 
                         //書き出しパス指定
-                        sw.WriteLine("\"" + FolderPath + @"\" + TxtPath + "\"");
+                        sw.WriteLine("\"" + FolderPath + @"\" + txtName + "\"");
 
                     }
                 }
