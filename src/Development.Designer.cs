@@ -54,7 +54,7 @@ namespace CADTemplateMaker
             this.FolderLabel.Size = new System.Drawing.Size(44, 14);
             this.FolderLabel.TabIndex = 0;
             this.FolderLabel.Text = "Folder";
-            this.FolderLabel.Click += new System.EventHandler(this.label1_Click);
+            this.FolderLabel.Click += new System.EventHandler(this.FolderLabel_Click);
             // 
             // FolderTextBox
             // 
@@ -63,7 +63,7 @@ namespace CADTemplateMaker
             this.FolderTextBox.Name = "FolderTextBox";
             this.FolderTextBox.Size = new System.Drawing.Size(396, 19);
             this.FolderTextBox.TabIndex = 1;
-            this.FolderTextBox.TextChanged += new System.EventHandler(this.FolderBox_TextChanged);
+            this.FolderTextBox.TextChanged += new System.EventHandler(this.FolderTextBox_TextChanged);
             // 
             // FileLabel
             // 
@@ -75,7 +75,7 @@ namespace CADTemplateMaker
             this.FileLabel.Size = new System.Drawing.Size(60, 14);
             this.FileLabel.TabIndex = 2;
             this.FileLabel.Text = "dwg Files";
-            this.FileLabel.Click += new System.EventHandler(this.label1_Click_1);
+            this.FileLabel.Click += new System.EventHandler(this.FileLabel_Click);
             // 
             // FolderSelectButton
             // 
@@ -247,7 +247,7 @@ namespace CADTemplateMaker
             this.txt2csv.TabIndex = 15;
             this.txt2csv.Text = "txt to csv";
             this.txt2csv.UseVisualStyleBackColor = true;
-            this.txt2csv.Click += new System.EventHandler(this.button1_Click);
+            this.txt2csv.Click += new System.EventHandler(this.txt2csv_Click);
             // 
             // dataGridView1
             // 
@@ -274,7 +274,7 @@ namespace CADTemplateMaker
             this.txtTOcsv.TabIndex = 17;
             this.txtTOcsv.Text = "button2";
             this.txtTOcsv.UseVisualStyleBackColor = true;
-            this.txtTOcsv.Click += new System.EventHandler(this.button2_Click);
+            this.txtTOcsv.Click += new System.EventHandler(this.txtTOcsv_Click);
             // 
             // Development
             // 

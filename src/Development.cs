@@ -35,17 +35,17 @@ namespace CADTemplateMaker
         
         }
 
-        private void label1_Click(object sender, EventArgs e)
+        private void FolderLabel_Click(object sender, EventArgs e)
         {
 
         }
 
-        private void FolderBox_TextChanged(object sender, EventArgs e)
+        private void FolderTextBox_TextChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void label1_Click_1(object sender, EventArgs e)
+        private void FileLabel_Click(object sender, EventArgs e)
         {
 
         }
@@ -254,7 +254,7 @@ namespace CADTemplateMaker
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void txt2csv_Click(object sender, EventArgs e)
         {
             //txtファイルをひとつのファイルへ結合
             //作業ファイル保存場所
@@ -429,7 +429,7 @@ namespace CADTemplateMaker
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void txtTOcsv_Click(object sender, EventArgs e)
         {
             //データの存在チェック
             if (dataGridView1.RowCount <= 0)

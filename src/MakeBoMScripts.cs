@@ -333,7 +333,7 @@ private List<string> TempColName_Rev = new List<string>();
         }
         #endregion
 
-        private void toolStripStatusLabel2_Click(object sender, EventArgs e)
+        private void BlogLink_Click(object sender, EventArgs e)
         {
             BlogLink.LinkVisited = true;
 
@@ -679,7 +679,7 @@ private List<string> TempColName_Rev = new List<string>();
             this.BlogLink.Spring = true;
             this.BlogLink.Text = "©サンプル工房.example";
             this.BlogLink.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.BlogLink.Click += new System.EventHandler(this.toolStripStatusLabel2_Click);
+            this.BlogLink.Click += new System.EventHandler(this.BlogLink_Click);
             // 
             // label1
             // 
